@@ -156,3 +156,8 @@ INSERT INTO "EntityUsage" VALUES
     ('Project.ProjectType', 'General', 'visible', 'read/write', 'preset', NULL),
     ('Project.Notes', 'General', 'visible', 'read/write', 'user', NULL),
     ('Project.Project', 'Observation', 'visible', 'read only', 'user', 'Named by the team');
+
+-- A second schema
+CREATE SCHEMA "Archive";
+CREATE TABLE "Archive"."ProjectBackup" ("ProjectID" integer PRIMARY KEY, "Project" varchar(50), "BackupWhen" timestamp);
+COMMENT ON TABLE "Archive"."ProjectBackup" IS 'Backup of the projects';

@@ -33,7 +33,8 @@ namespace DiversityWorkbench.Tests
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f != Form).ToList())
                 {
-                    Messages.Add(string.Join(" ", Controls(f).Select(c => c.Text)));
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    Messages.Add(f.Text + ": " + (text == null ? string.Join(" ", Controls(f).Select(c => c.Text)) : text.GetValue(f)));
                     f.Close();
                 }
             };
@@ -82,7 +83,7 @@ namespace DiversityWorkbench.Tests
 
         protected object Call(string method, params object[] args)
         {
-            return typeof(FormDocumentation).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, args);
+            return typeof(FormDocumentation).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).Invoke(Form, args);
         }
 
         /// <summary>
@@ -90,6 +91,7 @@ namespace DiversityWorkbench.Tests
         /// </summary>
         protected void Select(params string[] names)
         {
+            Click("checkBoxDocuTableListAll");
             Click("buttonDocuFillTable");
             CheckedListBox list = Get<CheckedListBox>("checkedListBoxDocuTables");
             for (int i = 0; i < list.Items.Count; i++)
