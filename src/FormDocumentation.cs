@@ -1201,9 +1201,13 @@ namespace DiversityWorkbench.Forms
                 MessageBox.Show("No receiver for feedback is configured (appSettings: FeedbackReceiver)", "No receiver");
                 return;
             }
-            using (System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient())
+            System.Net.Configuration.SmtpSection smtp = (System.Net.Configuration.SmtpSection)System.Configuration.ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+            using (System.Net.Mail.SmtpClient client = new System.Net.Mail.SmtpClient { DeliveryMethod = smtp.DeliveryMethod })
             using (System.Net.Mail.MailMessage mail = new System.Net.Mail.MailMessage())
             {
+                if (client.DeliveryMethod == System.Net.Mail.SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                    Directory.CreateDirectory(client.PickupDirectoryLocation = smtp.SpecifiedPickupDirectory.PickupDirectoryLocation);
+                mail.From = new System.Net.Mail.MailAddress(smtp.From);
                 mail.To.Add(receiver);
                 mail.Subject = "Feedback on form Documentation, database " + _Database;
                 mail.Body = message;
