@@ -459,6 +459,21 @@ namespace DiversityWorkbench.Forms
 
         private static readonly string[] UsageColumns = { "Visibility", "Notes", "Accessibility", "Determination" };
 
+        /// <summary>
+        /// The headers of a table of columns: Column, Data type, Description and those of the options
+        /// </summary>
+        private static List<string> ColumnHeaders(string nullable, bool relation, bool context, bool[] usages)
+        {
+            List<string> headers = new List<string> { "Column", "Data type", "Description" };
+            if (nullable != null)
+                headers.Add(nullable);
+            if (relation)
+                headers.Add("Relation");
+            if (context)
+                headers.AddRange(new[] { "Display text", "Context description" }.Concat(UsageColumns.Where((u, i) => usages[i])));
+            return headers;
+        }
+
         private bool[] HtmlUsages()
         {
             return new[] { checkBoxIncludeUsageVisibility.Checked, checkBoxIncludeUsageNotes.Checked, checkBoxHtmlIncludeAccessibility.Checked, checkBoxHtmlIncludeDetermination.Checked };
@@ -467,19 +482,8 @@ namespace DiversityWorkbench.Forms
         private void HtmlColumns(StringBuilder sb, DatabaseObject o, Dictionary<string, DataRow> entities)
         {
             bool[] usages = HtmlUsages();
-            sb.Append("<table border=\"1\">\n<tr><th>Column</th><th>Data type</th><th>Description</th>");
-            if (checkBoxIncludeNullable.Checked)
-                sb.Append("<th>Nullable</th>");
-            if (checkBoxIncludeLookupRelations.Checked)
-                sb.Append("<th>Relation</th>");
-            if (entities != null)
-            {
-                sb.Append("<th>Display text</th><th>Context description</th>");
-                for (int i = 0; i < UsageColumns.Length; i++)
-                    if (usages[i])
-                        sb.Append("<th>" + UsageColumns[i] + "</th>");
-            }
-            sb.Append("</tr>\n");
+            sb.Append("<table border=\"1\">\n<tr>" + string.Concat(ColumnHeaders(checkBoxIncludeNullable.Checked ? "Nullable" : null, checkBoxIncludeLookupRelations.Checked, entities != null, usages)
+                .Select(h => "<th>" + h + "</th>")) + "</tr>\n");
             foreach (DataRow c in o.Columns(_ConnectionString).Rows)
             {
                 string name = (string)c["Column"];
@@ -619,19 +623,8 @@ namespace DiversityWorkbench.Forms
                     sb.Append("'''" + entity["DisplayText"] + "''': " + entity["Description"] + "\n");
                 sb.Append("{| class=\"wikitable\" border=\"" + numericUpDownMediaWikiBorder.Value + "\" cellpadding=\"" + numericUpDownMediaWikiCellpadding.Value
                     + "\" style=\"border-collapse:collapse; background-color:" + Hex(textBoxMediaWikiColorTableBack.BackColor) + "\"\n");
-                sb.Append("|- style=\"background-color:" + Hex(textBoxMediaWikiColor.BackColor) + "\"\n! Column !! Data type !! Description");
-                if (checkBoxMediaWikiIncludeRequired.Checked)
-                    sb.Append(" !! Required");
-                if (checkBoxMediaWikiIncludeRelation.Checked)
-                    sb.Append(" !! Relation");
-                if (entities != null)
-                {
-                    sb.Append(" !! Display text !! Context description");
-                    for (int i = 0; i < UsageColumns.Length; i++)
-                        if (usages[i])
-                            sb.Append(" !! " + UsageColumns[i]);
-                }
-                sb.Append("\n");
+                sb.Append("|- style=\"background-color:" + Hex(textBoxMediaWikiColor.BackColor) + "\"\n! " + string.Join(" !! ",
+                    ColumnHeaders(checkBoxMediaWikiIncludeRequired.Checked ? "Required" : null, checkBoxMediaWikiIncludeRelation.Checked, entities != null, usages)) + "\n");
                 foreach (DataRow c in ColumnsOf(o, checkBoxMediaWikiSuppressColumns.Checked, textBoxMediaWikiSuppressColumns.Text))
                 {
                     string name = (string)c["Column"];
