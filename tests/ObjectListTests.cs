@@ -24,6 +24,15 @@ namespace DiversityWorkbench.Tests
         }
 
         [Fact]
+        public void WithoutEntityTablesTheContextStaysHidden()
+        {
+            using (Forms.FormDocumentation form = new Forms.FormDocumentation(System.Environment.GetEnvironmentVariable("DWB_CONNECTION") + ";Search Path=Archive"))
+            {
+                Assert.Empty(((ComboBox)typeof(Forms.FormDocumentation).GetField("comboBoxContext", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form)).Items);
+            }
+        }
+
+        [Fact]
         public void ListsTheObjectsOfTheCheckedKindsSortedByKindAndName()
         {
             Click("checkBoxDocuTableListAll");
