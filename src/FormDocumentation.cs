@@ -474,14 +474,9 @@ namespace DiversityWorkbench.Forms
             return headers;
         }
 
-        private bool[] HtmlUsages()
-        {
-            return new[] { checkBoxIncludeUsageVisibility.Checked, checkBoxIncludeUsageNotes.Checked, checkBoxHtmlIncludeAccessibility.Checked, checkBoxHtmlIncludeDetermination.Checked };
-        }
-
         private void HtmlColumns(StringBuilder sb, DatabaseObject o, Dictionary<string, DataRow> entities)
         {
-            bool[] usages = HtmlUsages();
+            bool[] usages = { checkBoxIncludeUsageVisibility.Checked, checkBoxIncludeUsageNotes.Checked, checkBoxHtmlIncludeAccessibility.Checked, checkBoxHtmlIncludeDetermination.Checked };
             sb.Append("<table border=\"1\">\n<tr>" + string.Concat(ColumnHeaders(checkBoxIncludeNullable.Checked ? "Nullable" : null, checkBoxIncludeLookupRelations.Checked, entities != null, usages)
                 .Select(h => "<th>" + h + "</th>")) + "</tr>\n");
             foreach (DataRow c in o.Columns(_ConnectionString).Rows)
