@@ -32,7 +32,8 @@ namespace DiversityWorkbench.UserControls
         public void SetValues(IEnumerable<string> values)
         {
             colors.Clear();
-            flowLayoutPanel.Controls.Clear();
+            while (flowLayoutPanel.Controls.Count > 0)
+                flowLayoutPanel.Controls[0].Dispose();
             foreach (string value in values)
             {
                 colors[value] = Palette[colors.Count % Palette.Length];
