@@ -48,7 +48,7 @@ namespace DiversityWorkbench.Tests
         }
 
         [Fact]
-        public void IncludeAllAndNoneSwitchTheKindsAndTablesGoverntheTrigger()
+        public void IncludeAllAndNoneSwitchTheKindsAndTablesGovernTheTrigger()
         {
             Click("checkBoxDocuTableListNone");
             Assert.True(Get<CheckBox>("checkBoxDocuTableListNone").Checked);
