@@ -521,7 +521,7 @@ namespace DiversityWorkbench.Forms
         }
 
         /// <summary>
-        /// The objects whose permissions are documented: with checkBox checked, the _Enum and _log tables of the schema too and no system objects
+        /// The objects whose permissions are documented: with includeEnumLogExcludeSystem set, the _Enum and _log tables of the schema too and no system objects
         /// </summary>
         private HashSet<string> PermissionObjects(IEnumerable<DatabaseObject> objects, bool includeEnumLogExcludeSystem)
         {
